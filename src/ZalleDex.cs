@@ -920,7 +920,6 @@ namespace ZalleDex
                     }
                     break;
             }
-            Console.ReadLine();
         }
 
         /// <summary>
