@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +21,8 @@ namespace ZalleDex.Tests
         public FormHelper(bool keepSettings = false)
         {
             Directory.CreateDirectory(Dir);
+            // The form parses and prints numbers in the current culture; the expected values use '.'.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             var settings = global::ZalleDex.Properties.Settings.Default;
             // Each form starts from the default choices unless a test restarts on saved ones.
             // Under Mono, Reset clears only values already loaded, so one is read first.
