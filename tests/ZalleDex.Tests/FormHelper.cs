@@ -26,8 +26,9 @@ namespace ZalleDex.Tests
             var settings = global::ZalleDex.Properties.Settings.Default;
             // Each form starts from the default choices unless a test restarts on saved ones.
             // Under Mono, Reset clears only values already loaded, so one is read first.
-            if (!keepSettings && settings.TestVar >= 0)
+            if (!keepSettings)
             {
+                _ = settings.TestVar;
                 settings.Reset();
             }
             // A stored TestVar marks a returning user, so the first-start greeting does not block.
@@ -36,9 +37,14 @@ namespace ZalleDex.Tests
             Form.Show();
         }
 
+        static FieldInfo Field(string name)
+        {
+            return typeof(global::ZalleDex.ZalleDex).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+        }
+
         public T Get<T>(string name)
         {
-            return (T)typeof(global::ZalleDex.ZalleDex).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+            return (T)Field(name).GetValue(Form);
         }
 
         public object Call(string name, params object[] args)
@@ -55,7 +61,7 @@ namespace ZalleDex.Tests
 
         public void Set(string name, object value)
         {
-            typeof(global::ZalleDex.ZalleDex).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
+            Field(name).SetValue(Form, value);
         }
 
         /// <summary>Writes a file into the test folder and returns its path.</summary>
