@@ -10,7 +10,7 @@ namespace ZalleDex
         /// <summary>
         /// Maps inputBuffer linearly from its Min..Max onto the typed min..max in place, so
         /// previews and saves use the new values. Example: data spanning 0..200 mapped onto 0..100
-        /// turns 50 into 25. Flat data gives 0/0, which is NaN.
+        /// turns 50 into 25. Flat data has no range and maps every sample onto min.
         /// </summary>
         private void btnRangeConverter_Click(object sender, EventArgs e)
         {
@@ -20,10 +20,15 @@ namespace ZalleDex
             double dMinOut = 0;
             double dMaxOut = 0;
 
+            // The boxes take a comma as the decimal mark, whatever the system culture.
+            System.Globalization.NumberFormatInfo provider = new System.Globalization.NumberFormatInfo();
+            provider.NumberDecimalSeparator = ",";
+            provider.NumberGroupSeparator = ".";
+
             try
             {
-                dMinOut = System.Convert.ToDouble(txtRangeMin.Text);
-                dMaxOut = System.Convert.ToDouble(txtRangeMax.Text);
+                dMinOut = System.Convert.ToDouble(txtRangeMin.Text, provider);
+                dMaxOut = System.Convert.ToDouble(txtRangeMax.Text, provider);
             }
             catch
             {
@@ -32,6 +37,11 @@ namespace ZalleDex
             }
 
             double dRangeOut = dMaxOut - dMinOut;
+            // Flat data is divided by 1 instead of 0, so every sample becomes min.
+            if (dRange == 0)
+            {
+                dRange = 1;
+            }
 
             for (int i = 0; i < iCount; i++)
             {

@@ -125,9 +125,9 @@ namespace ZalleDex
                 {
                     fileOpenName = f.FileName;
 
-                    // InputDir holds the full path of the chosen file and is given back as
+                    // InputDir holds the folder of the chosen file and is given back as
                     // InitialDirectory next time.
-                    InputDir = fileOpenName;
+                    InputDir = Path.GetDirectoryName(fileOpenName);
 
                     lblOriginal.Text = f.SafeFileName;
                     txtBoxOriginal.Clear();
@@ -195,25 +195,35 @@ namespace ZalleDex
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     fileOpenName_output = f.FileName;
+                    OutputDir = Path.GetDirectoryName(fileOpenName_output);
 
                     // The writer follows the combo, not the extension typed in the dialog. The
                     // binary and WAV writers check that extension themselves for text output.
-                    switch (cmbOutputFile.Text)
+                    try
                     {
-                        case ".csv":
-                        case ".txt":
-                            CreateCSVfromBuffer(OUTPUT);
-                            break;
-                        case ".wav":
-                            CreateWAVfromBuffer(OUTPUT);
-                            break;
-                        default:
-                            CreateBINfromBuffer(OUTPUT);
-                            break;
+                        switch (cmbOutputFile.Text)
+                        {
+                            case ".csv":
+                            case ".txt":
+                                CreateCSVfromBuffer(OUTPUT);
+                                break;
+                            case ".wav":
+                                CreateWAVfromBuffer(OUTPUT);
+                                break;
+                            default:
+                                CreateBINfromBuffer(OUTPUT);
+                                break;
+                        }
+                    }
+                    catch (IOException ex)
+                    {
+                        // A file that cannot be created or written is reported and the save is
+                        // not counted.
+                        MessageBox.Show(ex.Message + "\n Cannot write to file.");
+                        return;
                     }
 
                     MessageBox.Show("File successfully processed ! ");
-                    // The save is counted even if a writer only logged an I/O error.
                     TimesSaved++;
                 }
             }
@@ -339,10 +349,12 @@ namespace ZalleDex
                 }
                 catch
                 {
-                    // A row that fails also ends up here; rows read before it stay in inputBuffer.
+                    // A row that fails also ends up here; rows read before it stay in inputBuffer,
+                    // and the user is told that the load stopped.
                     System.Console.WriteLine("Something wrong with loading data.");
                     sw.Stop();
                     fWait.Dispose();
+                    System.Windows.Forms.MessageBox.Show("Something wrong with loading data.");
                 }
             }
             System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -722,8 +734,8 @@ namespace ZalleDex
                         catch (IOException e)
                         {
                             Console.WriteLine(e.Message + "\n Cannot create file.");
-                            // break leaves the switch, which ends the method without writing.
-                            break;
+                            // The error goes on to btnCreate_Click, which reports it.
+                            throw;
                         }
 
                         try
@@ -736,9 +748,12 @@ namespace ZalleDex
                         catch (IOException e)
                         {
                             Console.WriteLine(e.Message + "\n Cannot write to file.");
-                            break;
+                            throw;
                         }
-                        binOut.Close();
+                        finally
+                        {
+                            binOut.Close();
+                        }
                     }
                     break;
             }
@@ -835,14 +850,19 @@ namespace ZalleDex
 
             }
 
-            // Only the data-chunk size at offsets 40 to 43 is rewritten, least significant byte
-            // first as the WAV format stores it. Every other header byte stays as copied from the
-            // loaded file.
+            // The data-chunk size at offsets 40 to 43 and the RIFF size at offsets 4 to 7, which
+            // counts the 36 header bytes after it as well, are rewritten, least significant byte
+            // first as the WAV format stores them. Every other header byte stays as copied from
+            // the loaded file.
             datasize = outputByteBuffer.Length -44;
             outputByteBuffer[43] = (byte)(datasize >> 24);
             outputByteBuffer[42] = (byte)(datasize >> 16);
             outputByteBuffer[41] = (byte)(datasize >> 8);
             outputByteBuffer[40] = (byte)(datasize);
+            outputByteBuffer[7] = (byte)((datasize + 36) >> 24);
+            outputByteBuffer[6] = (byte)((datasize + 36) >> 16);
+            outputByteBuffer[5] = (byte)((datasize + 36) >> 8);
+            outputByteBuffer[4] = (byte)(datasize + 36);
 
 
             switch (Mode)
@@ -901,7 +921,7 @@ namespace ZalleDex
                         catch (IOException e)
                         {
                             Console.WriteLine(e.Message + "\n Cannot create file.");
-                            return;
+                            throw;
                         }
 
                         try
@@ -914,9 +934,12 @@ namespace ZalleDex
                         catch (IOException e)
                         {
                             Console.WriteLine(e.Message + "\n Cannot write to file.");
-                            return;
+                            throw;
                         }
-                        binOut.Close();
+                        finally
+                        {
+                            binOut.Close();
+                        }
                     }
                     break;
             }
@@ -952,6 +975,7 @@ namespace ZalleDex
             int filelength = (int)binfile.Length;
             byte[] databuff = new byte[filelength];
             binfile.Read(databuff, 0, filelength);
+            binfile.Close();
 
             bool bSigned = chkSigned.Checked;
             bool bBig = chkBigEndianIn.Checked;
@@ -1013,8 +1037,8 @@ namespace ZalleDex
                 }
                 else if (numUDBytes.Value == 3)
                 {
-                    // Three bytes are always read unsigned, giving 0..16777215; chkSigned has no
-                    // effect here.
+                    // Three bytes are read unsigned, giving 0..16777215, or signed with chkSigned,
+                    // giving −8388608..8388607.
                     if (bBig == true)
                     {
                         iVal = ((databuff[counter] << 16) | (databuff[counter + 1] << 8) | (databuff[counter + 2]));
@@ -1022,6 +1046,11 @@ namespace ZalleDex
                     else
                     {
                         iVal = ((databuff[counter + 2] << 16) | (databuff[counter + 1] << 8) | (databuff[counter]));
+                    }
+                    if (bSigned == true)
+                    {
+                        // Shifting the value into the top three bytes and back extends the sign.
+                        iVal = (iVal << 8) >> 8;
                     }
                     inputBuffer.Add((double)iVal);
                     counter++;
@@ -1198,6 +1227,7 @@ namespace ZalleDex
             int filelength = (int)binfile.Length;
             byte[] databuff = new byte[filelength];
             binfile.Read(databuff, 0, filelength);
+            binfile.Close();
 
             // The header is kept for CreateWAVfromBuffer, which writes it back in front of the new
             // samples.
@@ -1223,7 +1253,8 @@ namespace ZalleDex
             {
                 if (bitsPerSample == 1)
                 {
-                    sbyte sb = (sbyte)databuff[counter];
+                    // 8-bit samples are unsigned, 0..255 around 128.
+                    byte sb = databuff[counter];
                     inputBuffer.Add((double)sb);
                 }
                 else if (bitsPerSample == 2)
@@ -1235,9 +1266,9 @@ namespace ZalleDex
                 }
                 else
                 {
-                    // 3-byte samples are little endian and taken without sign extension, giving
-                    // 0..16777215.
-                    int iVal = ((databuff[counter + 2] << 16) | (databuff[counter + 1] << 8) | (databuff[counter]));
+                    // 3-byte samples are little endian and signed. They are built in the top three
+                    // bytes and shifted back, which extends the sign, giving −8388608..8388607.
+                    int iVal = ((databuff[counter + 2] << 24) | (databuff[counter + 1] << 16) | (databuff[counter] << 8)) >> 8;
                     inputBuffer.Add((double)iVal);
                     counter++;
                     counter++;

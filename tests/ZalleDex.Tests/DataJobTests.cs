@@ -27,17 +27,27 @@ namespace ZalleDex.Tests
             h.Call("LoadDataFromBinFile");
         }
 
-        /// <summary>A canonical 44-byte header for mono 16-bit PCM, then the samples.</summary>
-        static byte[] Wav16(IEnumerable<short> samples)
+        /// <summary>A canonical 44-byte header for mono PCM of the given sample width, then the samples.</summary>
+        static byte[] Wav(short width, byte[] data)
         {
-            byte[] data = samples.SelectMany(BitConverter.GetBytes).ToArray();
             var s = new MemoryStream();
             var w = new BinaryWriter(s);
             w.Write(Encoding.ASCII.GetBytes("RIFF")); w.Write(36 + data.Length);
             w.Write(Encoding.ASCII.GetBytes("WAVEfmt ")); w.Write(16);
-            w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(16000); w.Write((short)2); w.Write((short)16);
+            w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(8000 * width); w.Write(width); w.Write((short)(8 * width));
             w.Write(Encoding.ASCII.GetBytes("data")); w.Write(data.Length); w.Write(data);
             return s.ToArray();
+        }
+
+        static byte[] Wav16(IEnumerable<short> samples)
+        {
+            return Wav(2, samples.SelectMany(BitConverter.GetBytes).ToArray());
+        }
+
+        /// <summary>Fails while the loader still holds the file open.</summary>
+        static void AssertReleased(FormHelper h, string fileName)
+        {
+            File.Open(Path.Combine(h.Dir, fileName), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         static void LoadWav(FormHelper h, byte[] content)
@@ -72,14 +82,14 @@ namespace ZalleDex.Tests
         }
 
         [Fact]
-        public void CsvWithOneColumnStoresItUntilARowDoesNotParse()
+        public void CsvWithOneColumnStoresItUntilARowDoesNotParseAndSaysSo()
         {
             using (var h = new FormHelper())
             {
-                LoadCsv(h, "4\r\n7\r\n");
+                Assert.Equal(0, h.MessageBoxes(() => LoadCsv(h, "4\r\n7\r\n")));
                 Assert.Equal(new double[] { 4, 7 }, h.Get<List<double>>("inputBuffer"));
 
-                LoadCsv(h, "0,1\r\n1,2\r\n2,x\r\n3,4\r\n");
+                Assert.Equal(1, h.MessageBoxes(() => LoadCsv(h, "0,1\r\n1,2\r\n2,x\r\n3,4\r\n")));
                 Assert.Equal(new double[] { 1, 2 }, h.Get<List<double>>("inputBuffer"));
             }
         }
@@ -94,6 +104,7 @@ namespace ZalleDex.Tests
                 LoadBin(h, Int16Bytes, 2, true, false);
                 Assert.Equal(new double[] { 0, 300, -2, 1000 }, h.Get<List<double>>("inputBuffer"));
                 Assert.Equal("0000 : 00-00-2C-01-FE-FF-E8-03  ..,.....", Lines(h.Get<TextBox>("txtBoxOriginal"))[0]);
+                AssertReleased(h, "data.bin");
             }
         }
 
@@ -119,6 +130,24 @@ namespace ZalleDex.Tests
                 Assert.Equal(new double[] { 100, -200, 300, 400 }, h.Get<List<double>>("inputBuffer"));
                 Assert.Equal(2, h.Get<NumericUpDown>("numUDBytes").Value);
                 Assert.Equal(wav.Take(44), h.Get<byte[]>("wavInfoBuffer"));
+                AssertReleased(h, "data.wav");
+            }
+        }
+
+        [Fact]
+        public void EightBitWavIsUnsignedAndThreeByteSamplesKeepTheirSign()
+        {
+            byte[] samples = { 0xFE, 0xFF, 0xFF, 0x10, 0x00, 0x00 };
+            using (var h = new FormHelper())
+            {
+                LoadWav(h, Wav(1, new byte[] { 0x80, 0xFF, 0x00 }));
+                Assert.Equal(new double[] { 128, 255, 0 }, h.Get<List<double>>("inputBuffer"));
+
+                LoadWav(h, Wav(3, samples));
+                Assert.Equal(new double[] { -2, 16 }, h.Get<List<double>>("inputBuffer"));
+
+                LoadBin(h, samples, 3, true, false);
+                Assert.Equal(new double[] { -2, 16 }, h.Get<List<double>>("inputBuffer"));
             }
         }
 
@@ -174,6 +203,10 @@ namespace ZalleDex.Tests
 
                 h.Call("btnPreview_Click", null, EventArgs.Empty);
                 Assert.StartsWith("0000 : 2C-01-2C-01-2C-01-2C-01-2C-01-2C-01-2C-01-2C-01", Lines(h.Get<TextBox>("txtBoxPreview"))[0]);
+
+                // A file that cannot be created reaches btnCreate_Click as an error.
+                h.Set("fileOpenName_output", Path.Combine(h.Dir, "missing", "out.bin"));
+                Assert.ThrowsAny<IOException>(() => h.Call("CreateBINfromBuffer", OUTPUT));
             }
         }
 
@@ -192,8 +225,11 @@ namespace ZalleDex.Tests
                 byte[] written = File.ReadAllBytes(output);
                 // 100 samples of 2 bytes averaged by 2 give 100 bytes, the header included.
                 Assert.Equal(100, written.Length);
-                Assert.Equal(wav.Take(40), written.Take(40));
-                Assert.Equal(56, BitConverter.ToInt32(written, 40));
+                // The RIFF size and the data size follow the new length.
+                byte[] header = wav.Take(44).ToArray();
+                BitConverter.GetBytes(92).CopyTo(header, 4);
+                BitConverter.GetBytes(56).CopyTo(header, 40);
+                Assert.Equal(header, written.Take(44));
                 for (int k = 0; k < 28; k++)
                 {
                     Assert.Equal(20 * k + 5, BitConverter.ToInt16(written, 44 + 2 * k));
@@ -226,6 +262,16 @@ namespace ZalleDex.Tests
                 Assert.Equal(new double[] { 0, 25, 100 }, h.Get<List<double>>("inputBuffer"));
                 Assert.Equal("Min : 0", h.Get<Label>("lblMin").Text);
                 Assert.Equal("Max : 100", h.Get<Label>("lblMax").Text);
+
+                // The comma is the decimal mark, and flat data lands on min.
+                h.Get<TextBox>("txtRangeMax").Text = "0,5";
+                h.Call("btnRangeConverter_Click", null, EventArgs.Empty);
+                Assert.Equal(new double[] { 0, 0.125, 0.5 }, h.Get<List<double>>("inputBuffer"));
+
+                LoadCsv(h, "5\r\n5\r\n");
+                h.Get<TextBox>("txtRangeMin").Text = "1";
+                h.Call("btnRangeConverter_Click", null, EventArgs.Empty);
+                Assert.Equal(new double[] { 1, 1 }, h.Get<List<double>>("inputBuffer"));
             }
         }
 

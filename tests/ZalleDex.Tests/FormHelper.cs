@@ -64,6 +64,30 @@ namespace ZalleDex.Tests
             Field(name).SetValue(Form, value);
         }
 
+        /// <summary>Runs the action, closing each message box that it shows, and counts them.</summary>
+        public int MessageBoxes(Action action)
+        {
+            int shown = 0;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms)
+                    {
+                        if (box.Modal)
+                        {
+                            shown++;
+                            box.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
         /// <summary>Writes a file into the test folder and returns its path.</summary>
         public string WriteFile(string fileName, byte[] content)
         {
