@@ -1266,9 +1266,10 @@ namespace ZalleDex
                 }
                 else
                 {
-                    // 3-byte samples are little endian and signed. They are built in the top three
-                    // bytes and shifted back, which extends the sign, giving −8388608..8388607.
-                    int iVal = ((databuff[counter + 2] << 24) | (databuff[counter + 1] << 16) | (databuff[counter] << 8)) >> 8;
+                    // 3-byte samples are little endian and signed, giving −8388608..8388607.
+                    int iVal = ((databuff[counter + 2] << 16) | (databuff[counter + 1] << 8) | (databuff[counter]));
+                    // Shifting the value into the top three bytes and back extends the sign.
+                    iVal = (iVal << 8) >> 8;
                     inputBuffer.Add((double)iVal);
                     counter++;
                     counter++;
