@@ -1244,20 +1244,20 @@ namespace ZalleDex
 
             // Offset 32 is the block-align field, which for mono is the number of bytes per
             // sample. numUDBytes accepts only 1 to 3, and its setter throws for any other value.
-            int bitsPerSample = databuff[32];
+            int bytesPerSample = databuff[32];
 
 
-            numUDBytes.Value = bitsPerSample;
+            numUDBytes.Value = bytesPerSample;
 
             for (int counter = 44; counter < filelength; counter++)
             {
-                if (bitsPerSample == 1)
+                if (bytesPerSample == 1)
                 {
                     // 8-bit samples are unsigned, 0..255 around 128.
                     byte sb = databuff[counter];
                     inputBuffer.Add((double)sb);
                 }
-                else if (bitsPerSample == 2)
+                else if (bytesPerSample == 2)
                 {
                     // 16-bit samples are little endian and signed.
                     short siVal = (short)((databuff[counter + 1] << 8) | databuff[counter]);
