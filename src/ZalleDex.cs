@@ -17,7 +17,7 @@ namespace ZalleDex
         private string fileOpenName_output;
         List<double> inputBuffer = new List<double>();
         List<double> outputBuffer = new List<double>();
-        int NrOfFiekds = 0;
+        int NrOfFields = 0;
         int csvDecimals = 0;
         int TimesSaved=0;
         long TestVar = 0;
@@ -239,7 +239,7 @@ namespace ZalleDex
             List<string> data = new List<string>();
 
             bool bFirstLine = false;
-            NrOfFiekds = 0;
+            NrOfFields = 0;
 
             // Using '.' as the decimal separator and ',' as the group separator makes the stored
             // values independent of the system locale.
@@ -307,7 +307,7 @@ namespace ZalleDex
                                 bFirstLine = true;
                                 // The field count is fixed by the first numeric row and decides
                                 // which column is read for every later row.
-                                NrOfFiekds = fields.Length;
+                                NrOfFields = fields.Length;
                             }
                         }
                         catch
@@ -324,7 +324,7 @@ namespace ZalleDex
                             }
                             // With more than one field the second column is stored and the first
                             // is ignored. Single-column files store the first.
-                            if (NrOfFiekds > 1)
+                            if (NrOfFields > 1)
                             {
                                 inputBuffer.Add(Convert.ToDouble(fields[1], provider));
                             }
@@ -439,7 +439,7 @@ namespace ZalleDex
             // SampleNo input samples are averaged into one output value.
             SampleNo = System.Convert.ToInt32(cmbBoxSamples.Text);
             outputBuffer.Clear();
-            NrOfFiekds = 0;
+            NrOfFields = 0;
 
             dRounding = GetRoundingFactor();
             System.Console.WriteLine("decimals = {0}", csvDecimals);
@@ -512,7 +512,7 @@ namespace ZalleDex
                     }
                     break;
             }
-            System.Console.WriteLine("NumberFormatInfo of field = {0}", NrOfFiekds);
+            System.Console.WriteLine("NumberFormatInfo of field = {0}", NrOfFields);
 
             System.Windows.Forms.Cursor.Current = Cursors.Default;
 
@@ -533,7 +533,7 @@ namespace ZalleDex
             int SampleNo;
 
             SampleNo = System.Convert.ToInt32(cmbBoxSamples.Text);
-            NrOfFiekds = 0;
+            NrOfFields = 0;
 
             dRounding = GetRoundingFactor();
 
@@ -773,7 +773,7 @@ namespace ZalleDex
             int SampleNo;
 
             SampleNo = System.Convert.ToInt32(cmbBoxSamples.Text);
-            NrOfFiekds = 0;
+            NrOfFields = 0;
 
             dRounding = GetRoundingFactor();
 
@@ -954,7 +954,7 @@ namespace ZalleDex
 
             List<string> data = new List<string>();
 
-            NrOfFiekds = 0;
+            NrOfFields = 0;
 
             // Called only for its effect on csvDecimals; the returned step is not used here.
             GetRoundingFactor();
@@ -984,10 +984,10 @@ namespace ZalleDex
 
             // Trailing bytes that do not fill a whole sample are ignored. Example: 1001 bytes read
             // as 2-byte samples give 500 values.
-            int allignment = filelength % (int)numUDBytes.Value;
-            if (allignment != 0)
+            int alignment = filelength % (int)numUDBytes.Value;
+            if (alignment != 0)
             {
-                filelength -= allignment;
+                filelength -= alignment;
             }
             for (int counter = 0; counter < filelength; counter++)
             {
