@@ -554,7 +554,7 @@ namespace ZalleDex
             byte[] outputByteBuffer = new byte[outcounter];
 
 
-            int dwAllInOne = 0;
+            int outputByteIndex = 0;
             int inputIndex = 0;
             // Rounds the byte count down to a whole number of values, so the multi-byte writes
             // below never pass the end. Example: the 3200-byte preview cap with 3-byte values
@@ -563,9 +563,9 @@ namespace ZalleDex
             outcounter *= (int)numUDOutputBytes.Value;
 
 
-            // dwAllInOne also advances inside the width branches, so each pass writes exactly one
-            // whole value. After the loop it equals outcounter, the number of bytes filled.
-            for (dwAllInOne = 0; dwAllInOne < outcounter; dwAllInOne++)
+            // outputByteIndex also advances inside the width branches, so each pass writes exactly
+            // one whole value. After the loop it equals outcounter, the number of bytes filled.
+            for (outputByteIndex = 0; outputByteIndex < outcounter; outputByteIndex++)
             {
                 dPointSum = 0; //reset
                 for (int bytecounter = 0; bytecounter < SampleNo; bytecounter++)
@@ -590,7 +590,7 @@ namespace ZalleDex
                 if (numUDOutputBytes.Value == 1)
                 {
                     // A 1-byte output is the average cast to byte, with the fraction dropped.
-                    outputByteBuffer[dwAllInOne] = (byte)dPointSum;
+                    outputByteBuffer[outputByteIndex] = (byte)dPointSum;
                 }
                 else
                 {
@@ -601,27 +601,27 @@ namespace ZalleDex
                             // Big endian puts the most significant byte first. The (int) cast
                             // drops the fraction toward zero, and negative values come out as
                             // two's-complement bytes. Example: 300 becomes 01 2C.
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)(((int)dPointSum) & 0xFF);
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)(((int)dPointSum) & 0xFF);
                         }
                         else if (numUDOutputBytes.Value == 3)
                         {
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)(((int)dPointSum) & 0xFF);
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)(((int)dPointSum) & 0xFF);
                         }
                         else if (numUDOutputBytes.Value == 4)
                         {
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)(((int)dPointSum) & 0xFF);
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)(((int)dPointSum) & 0xFF);
                         }
                     }
                     else
@@ -629,18 +629,18 @@ namespace ZalleDex
                         {
                             // Little endian puts the least significant byte first, so 300 becomes
                             // 2C 01. Widths 3 and 4 add the higher bytes after these two.
-                            outputByteBuffer[dwAllInOne] = (Byte)(((int)dPointSum) & 0xFF);
-                            dwAllInOne++;
-                            outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
+                            outputByteBuffer[outputByteIndex] = (Byte)(((int)dPointSum) & 0xFF);
+                            outputByteIndex++;
+                            outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
                             if (numUDOutputBytes.Value >= 3)
                             {
-                                dwAllInOne++;
-                                outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
+                                outputByteIndex++;
+                                outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
                             }
                             if (numUDOutputBytes.Value >= 4)
                             {
-                                dwAllInOne++;
-                                outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
+                                outputByteIndex++;
+                                outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
                             }
                         }
                     }
@@ -717,7 +717,7 @@ namespace ZalleDex
                         using (StreamWriter sw = new StreamWriter(fileOpenName_output, false))
                         {
                             String item;
-                            for (int i = 0; i < dwAllInOne; i++)
+                            for (int i = 0; i < outputByteIndex; i++)
                             {
                                 item = outputByteBuffer[i].ToString();
                                 sw.WriteLine(item);
@@ -740,7 +740,7 @@ namespace ZalleDex
 
                         try
                         {
-                            for (int i = 0; i < dwAllInOne; i++)
+                            for (int i = 0; i < outputByteIndex; i++)
                             {
                                 binOut.Write(outputByteBuffer[i]);
                             }
@@ -800,7 +800,7 @@ namespace ZalleDex
             byte[] outputByteBuffer = new byte[outcounter];
 
 
-            int dwAllInOne = 0;
+            int outputByteIndex = 0;
             int inputIndex = 0;
             int datasize = 0;
 
@@ -810,7 +810,7 @@ namespace ZalleDex
                 outputByteBuffer[i] = wavInfoBuffer[i];
             }
 
-            for (dwAllInOne = 44; dwAllInOne < outcounter; dwAllInOne++)
+            for (outputByteIndex = 44; outputByteIndex < outcounter; outputByteIndex++)
             {
                 dPointSum = 0; //reset
                 for (int bytecounter = 0; bytecounter < SampleNo; bytecounter++)
@@ -829,22 +829,22 @@ namespace ZalleDex
                 }
                 if (numUDBytes.Value == 1)
                 {
-                    outputByteBuffer[dwAllInOne] = (byte)dPointSum;
+                    outputByteBuffer[outputByteIndex] = (byte)dPointSum;
                 }
                 else
                 {
-                    outputByteBuffer[dwAllInOne] = (Byte)(((int)dPointSum) & 0xFF);
-                    dwAllInOne++;
-                    outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
+                    outputByteBuffer[outputByteIndex] = (Byte)(((int)dPointSum) & 0xFF);
+                    outputByteIndex++;
+                    outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF00) >> 8);
                     if (numUDBytes.Value >= 3)
                     {
-                        dwAllInOne++;
-                        outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
+                        outputByteIndex++;
+                        outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF0000) >> 16);
                     }
                     if (numUDBytes.Value >= 4)
                     {
-                        dwAllInOne++;
-                        outputByteBuffer[dwAllInOne] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
+                        outputByteIndex++;
+                        outputByteBuffer[outputByteIndex] = (Byte)((((int)dPointSum) & 0xFF000000) >> 24);
                     }
                 }
 
@@ -904,7 +904,7 @@ namespace ZalleDex
                         using (StreamWriter sw = new StreamWriter(fileOpenName_output, false))
                         {
                             String item;
-                            for (int i = 0; i < dwAllInOne; i++)
+                            for (int i = 0; i < outputByteIndex; i++)
                             {
                                 item = outputByteBuffer[i].ToString();
                                 sw.WriteLine(item);
