@@ -1093,7 +1093,7 @@ namespace ZalleDex
             // Each row holds whole samples: 16 bytes, or 12 for 3-byte samples. At most 200 rows
             // are shown.
             int lineNoOfBytes = 16;
-            int biaslineNoOfBytes16bits = 0;
+            int lineFirstSample = 0;
 
             if (numUDBytes.Value == 3)
             {
@@ -1153,46 +1153,46 @@ namespace ZalleDex
                     }
 
                     line += " : ";
-                    // biaslineNoOfBytes16bits is the index of the row's first sample and advances
-                    // by 8 for each 16-byte row.
-                    for (int h = biaslineNoOfBytes16bits; h < (biaslineNoOfBytes16bits + (lenn / 2)); h++)
+                    // lineFirstSample is the index of the row's first sample and advances by 8
+                    // for each 16-byte row.
+                    for (int h = lineFirstSample; h < (lineFirstSample + (lenn / 2)); h++)
                     {
                         line += inputBuffer[h].ToString();
                         line += " ";
                     }
-                    biaslineNoOfBytes16bits += 8;
+                    lineFirstSample += 8;
 
                     txtBoxOriginal.AppendText(line + "\r\n");
                 }
                 else if (numUDBytes.Value == 3)
                 {
-                    Byte[] BytePair = new byte[3];
+                    Byte[] ByteTriple = new byte[3];
                     for (int h = 0; h < lenn; h += 3)
                     {
                         if (bBig == true)
                         {
-                            BytePair[0] = lijntje[h];
-                            BytePair[1] = lijntje[h + 1];
-                            BytePair[2] = lijntje[h + 2];
+                            ByteTriple[0] = lijntje[h];
+                            ByteTriple[1] = lijntje[h + 1];
+                            ByteTriple[2] = lijntje[h + 2];
                         }
                         else
                         {
-                            BytePair[0] = lijntje[h + 2];
-                            BytePair[1] = lijntje[h + 1];
-                            BytePair[2] = lijntje[h];
+                            ByteTriple[0] = lijntje[h + 2];
+                            ByteTriple[1] = lijntje[h + 1];
+                            ByteTriple[2] = lijntje[h];
                         }
-                        line += BitConverter.ToString(BytePair).Replace("-", ""); 
+                        line += BitConverter.ToString(ByteTriple).Replace("-", ""); 
                         line += "-";
                     }
 
                     line += " : ";
-                    for (int h = biaslineNoOfBytes16bits; h < (biaslineNoOfBytes16bits + (lenn / 3)); h++)
+                    for (int h = lineFirstSample; h < (lineFirstSample + (lenn / 3)); h++)
                     {
                         line += inputBuffer[h].ToString();
                         line += " ";
                     }
                     // A 12-byte row holds four 3-byte samples.
-                    biaslineNoOfBytes16bits += 4;
+                    lineFirstSample += 4;
 
                     txtBoxOriginal.AppendText(line + "\r\n");
                 }
