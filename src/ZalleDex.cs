@@ -236,8 +236,6 @@ namespace ZalleDex
         /// </summary>
         private void LoadDataFromCSVFile()
         {
-            List<string> data = new List<string>();
-
             bool bFirstLine = false;
             NrOfFields = 0;
 
@@ -432,7 +430,6 @@ namespace ZalleDex
             double dRounding = 0;
 
             List<string> data = new List<string>();
-            List<string> wavdata = new List<string>();
 
             int SampleNo;
 
@@ -527,8 +524,6 @@ namespace ZalleDex
         {
             double dPointSum = 0;
             double dRounding = 0;
-
-            List<string> wavdata = new List<string>();
 
             int SampleNo;
 
@@ -768,8 +763,6 @@ namespace ZalleDex
             double dPointSum = 0;
             double dRounding = 0;
 
-            List<string> wavdata = new List<string>();
-
             int SampleNo;
 
             SampleNo = System.Convert.ToInt32(cmbBoxSamples.Text);
@@ -952,8 +945,6 @@ namespace ZalleDex
         private void LoadDataFromBinFile()
         {
 
-            List<string> data = new List<string>();
-
             NrOfFields = 0;
 
             // Called only for its effect on csvDecimals; the returned step is not used here.
@@ -997,11 +988,11 @@ namespace ZalleDex
                     {
                         // Signed 8-bit reading maps bytes 0x80..0xFF to −128..−1.
                         sbyte sb = (sbyte)databuff[counter];
-                        inputBuffer.Add((double)sb);
+                        inputBuffer.Add(sb);
                     }
                     else
                     {
-                        inputBuffer.Add((double)databuff[counter]);
+                        inputBuffer.Add(databuff[counter]);
                     }
                 }
                 else if (numUDBytes.Value == 2)
@@ -1017,7 +1008,7 @@ namespace ZalleDex
                         {
                             siVal = (short)((databuff[counter + 1] << 8) | databuff[counter]);
                         }
-                        inputBuffer.Add((double)siVal);
+                        inputBuffer.Add(siVal);
                     }
                     else
                     {
@@ -1030,7 +1021,7 @@ namespace ZalleDex
                         {
                             iVal = ((databuff[counter + 1] << 8) | (databuff[counter]));
                         }
-                        inputBuffer.Add((double)iVal);
+                        inputBuffer.Add(iVal);
                     }
                     // counter skips the rest of the sample, and the loop adds the last step.
                     counter++;
@@ -1052,7 +1043,7 @@ namespace ZalleDex
                         // Shifting the value into the top three bytes and back extends the sign.
                         iVal = (iVal << 8) >> 8;
                     }
-                    inputBuffer.Add((double)iVal);
+                    inputBuffer.Add(iVal);
                     counter++;
                     counter++;
                 }
@@ -1066,7 +1057,7 @@ namespace ZalleDex
                     {
                         iVal = ((databuff[counter + 3] << 24) | (databuff[counter + 2] << 16) | (databuff[counter + 1] << 8) | (databuff[counter]));
                     }
-                    inputBuffer.Add((double)iVal);
+                    inputBuffer.Add(iVal);
                     counter++;
                     counter++;
                     counter++;
@@ -1210,8 +1201,6 @@ namespace ZalleDex
         /// </summary>
         private void LoadDataFromWavFile()
         {
-            List<string> data = new List<string>();
-
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             inputBuffer.Clear();
@@ -1254,14 +1243,13 @@ namespace ZalleDex
                 if (bytesPerSample == 1)
                 {
                     // 8-bit samples are unsigned, 0..255 around 128.
-                    byte sb = databuff[counter];
-                    inputBuffer.Add((double)sb);
+                    inputBuffer.Add(databuff[counter]);
                 }
                 else if (bytesPerSample == 2)
                 {
                     // 16-bit samples are little endian and signed.
                     short siVal = (short)((databuff[counter + 1] << 8) | databuff[counter]);
-                    inputBuffer.Add((double)siVal);
+                    inputBuffer.Add(siVal);
                     counter++;
                 }
                 else
@@ -1270,7 +1258,7 @@ namespace ZalleDex
                     int iVal = ((databuff[counter + 2] << 16) | (databuff[counter + 1] << 8) | (databuff[counter]));
                     // Shifting the value into the top three bytes and back extends the sign.
                     iVal = (iVal << 8) >> 8;
-                    inputBuffer.Add((double)iVal);
+                    inputBuffer.Add(iVal);
                     counter++;
                     counter++;
                 }
@@ -1367,7 +1355,6 @@ namespace ZalleDex
         private double GetRoundingFactor()
         {
             double dRounding = 0;
-            double fa;
             //Adjust with resolution
             csvDecimals = 0;
             switch (cmbBoxRounding.Text)
@@ -1401,8 +1388,7 @@ namespace ZalleDex
                     {
                         // Typed text is parsed with the current culture. Example: "0.05" on a
                         // locale that uses '.' gives step 0.05 and 2 decimals.
-                        fa = System.Convert.ToDouble(cmbBoxRounding.Text);
-                        dRounding = fa;
+                        dRounding = System.Convert.ToDouble(cmbBoxRounding.Text);
                         bool bCorrectData = false;
                         // Counts every digit after the first '.' or ','. Example: "0,005" gives 3
                         // decimals.
@@ -1576,7 +1562,6 @@ namespace ZalleDex
         private void txtBoxOriginal_DragDrop(object sender, DragEventArgs e)
         {
             var filePaths = (string[])(e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop, false));
-            var filesInfo = (string[])(e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop, false));
 
             // Only the first dropped file is used.
             fileOpenName = filePaths[0];
